@@ -983,7 +983,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			// 
 			// menuItem2
 			// 
-			this.menuItem2.Index = 0;
+			this.menuItem2.Index = 1;
 			this.menuItem2.Text = "销货单";
 			// 
 			// ikGradualLabel1

@@ -1,0 +1,9 @@
+// Stand-in for IKDataGridTextBoxColumn of the control library (namespace Infoking.BizPeri.Windows.Control), which no registry serves.
+using System.Windows.Forms;
+
+namespace Infoking.BizPeri.Windows.Control
+{
+	public class IKDataGridTextBoxColumn : DataGridTextBoxColumn
+	{
+	}
+}

@@ -1,0 +1,9 @@
+// Stand-in for IKTextBox of the control library (namespace Infoking.Common.Windows.Control), which no registry serves.
+using System.Windows.Forms;
+
+namespace Infoking.Common.Windows.Control
+{
+	public class IKTextBox : TextBox
+	{
+	}
+}
